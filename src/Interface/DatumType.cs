@@ -1,0 +1,9 @@
+using System;
+
+namespace Telvovio.Iissp.Interface
+{
+    public class DatumType
+    {
+        public DateTime Value { get; set; }
+    }
+}

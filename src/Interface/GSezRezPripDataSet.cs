@@ -1,0 +1,11 @@
+using System.Data;
+
+namespace Telvovio.Iissp.Interface
+{
+    public class GSezRezPripDataSet : DataSet
+    {
+        public class SeznamDataTable : DataTable
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Telvovio.Iissp.Interface
+{
+    public class JednotkaUzemniType
+    {
+        public string Value { get; set; }
+    }
+}

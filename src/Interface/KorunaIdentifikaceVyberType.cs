@@ -1,0 +1,15 @@
+namespace Telvovio.Iissp.Interface
+{
+    public class KorunaIdentifikaceVyberType
+    {
+        public ZdrojVyberType[] ZdrojVyber { get; set; }
+        public ParagrafVyberType[] ParagrafVyber { get; set; }
+        public PolozkaRozpoctovaVyberType[] PolozkaRozpoctovaVyber { get; set; }
+        public EdsSmvsAkceVyberType[] EdsSmvsAkceVyber { get; set; }
+        public StrukturaPrijmovaVydajovaVyberType[] StrukturaPrijmovaVydajovaVyber { get; set; }
+        public UcelVyberType[] UcelVyber { get; set; }
+        public JednotkaZaznamovaVyberType[] JednotkaZaznamovaVyber { get; set; }
+        public JednotkaUzemniVyberType[] JednotkaUzemniVyber { get; set; }
+        public ZnakUcelovyVyberType[] ZnakUcelovyVyber { get; set; }
+    }
+}

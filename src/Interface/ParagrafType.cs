@@ -1,0 +1,7 @@
+namespace Telvovio.Iissp.Interface
+{
+    public class ParagrafType
+    {
+        public string Value { get; set; }
+    }
+}

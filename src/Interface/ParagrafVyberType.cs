@@ -1,0 +1,9 @@
+namespace Telvovio.Iissp.Interface
+{
+    public class ParagrafVyberType
+    {
+        public ParagrafType Kod { get; set; }
+
+        public ParagrafType KodDo { get; set; }
+    }
+}

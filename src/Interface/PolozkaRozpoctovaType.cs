@@ -1,0 +1,7 @@
+namespace Telvovio.Iissp.Interface
+{
+    public class PolozkaRozpoctovaType
+    {
+        public string Value { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Telvovio.Iissp.Interface
+{
+    public class RezervaceZmenaOdpovedType
+    {
+    }
+}

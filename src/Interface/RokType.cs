@@ -1,0 +1,7 @@
+namespace Telvovio.Iissp.Interface
+{
+    public class RokType
+    {
+        public string Value { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Telvovio.Iissp.Interface
+{
+    public class StrukturaPrijmovaVydajovaType
+    {
+        public string Value { get; set; }
+    }
+}

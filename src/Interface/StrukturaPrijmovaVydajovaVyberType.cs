@@ -1,0 +1,9 @@
+namespace Telvovio.Iissp.Interface
+{
+    public class StrukturaPrijmovaVydajovaVyberType
+    {
+        public StrukturaPrijmovaVydajovaType Kod { get; set; }
+
+        public StrukturaPrijmovaVydajovaType KodDo { get; set; }
+    }
+}

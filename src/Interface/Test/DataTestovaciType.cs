@@ -1,0 +1,6 @@
+namespace Telvovio.Iissp.Interface.Test
+{
+    public class DataTestovaciType
+    {
+    }
+}

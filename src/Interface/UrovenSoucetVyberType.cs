@@ -1,0 +1,7 @@
+namespace Telvovio.Iissp.Interface
+{
+    public class UrovenSoucetVyberType
+    {
+        public KorunaIdentifikaceVyberType[] Items { get; set; }
+    }
+}

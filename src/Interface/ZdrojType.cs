@@ -1,0 +1,7 @@
+namespace Telvovio.Iissp.Interface
+{
+    public class ZdrojType
+    {
+        public string Value { get; set; }
+    }
+}

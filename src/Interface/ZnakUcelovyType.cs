@@ -1,0 +1,7 @@
+namespace Telvovio.Iissp.Interface
+{
+    public class ZnakUcelovyType
+    {
+        public string Value { get; set; }
+    }
+}

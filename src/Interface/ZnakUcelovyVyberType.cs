@@ -1,0 +1,9 @@
+namespace Telvovio.Iissp.Interface
+{
+    public class ZnakUcelovyVyberType
+    {
+        public ZnakUcelovyType Kod { get; set; }
+
+        public ZnakUcelovyType KodDo { get; set; }
+    }
+}
