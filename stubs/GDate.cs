@@ -29,10 +29,5 @@ namespace Telvovio.General
         {
             return new GDate(value);
         }
-
-        public override string ToString()
-        {
-            return m_dValue?.ToString("s") ?? "";
-        }
     }
 }
