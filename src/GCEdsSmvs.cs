@@ -165,7 +165,7 @@ namespace Telvovio.Iissp.Client
                     case "MExx":
                         // MExx returns at once, because its result is already a concatenation of
                         // the results of several calls.
-                        return ZavolejEdsCallMExx(param1);
+                        return ZavolejEdsCallMExx(string.Join("#", parts));
                     case "EisExportPozadavek":
                         ZavolejEdsCallEisExportPozadavek(param1, ico, ucs, parts);
                         break;
@@ -381,7 +381,7 @@ namespace Telvovio.Iissp.Client
         /// <summary>
         /// Runs the six ME calls by rewriting the method part and re-entering EdsCallByDnp, so each
         /// call is parsed and versioned separately and returns its own "{ME..}result" piece. The
-        /// replace only matches when MExx stands between '#', with no spaces around it.
+        /// command comes rebuilt from the trimmed parts, so "#MExx#" is always found.
         /// </summary>
         private string ZavolejEdsCallMExx(string param1)
         {

@@ -68,10 +68,12 @@ namespace Telvovio.Iissp.Client.Tests
                 m_oProcess.Calls.Single().Arguments);
         }
 
-        [Fact]
-        public void MExxMakesTheSixMECallsWithME60FirstAndJoinsTheirReplies()
+        [Theory]
+        [InlineData("1#MExx#a#b#3")]
+        [InlineData(" 1 # MExx # a # b # 3 ")]
+        public void MExxMakesTheSixMECallsWithME60FirstAndJoinsTheirReplies(string command)
         {
-            string reply = m_oEds.EdsCallByDnp("1#MExx#a#b#3");
+            string reply = m_oEds.EdsCallByDnp(command);
 
             Assert.Equal("{ME60}7#42{ME10}7#42{ME11}7#42{ME12}7#42{ME13}7#42{ME20}7#42", reply);
             Assert.Equal(new[] { "EdsCallME60", "EdsCallME10", "EdsCallME11", "EdsCallME12", "EdsCallME13", "EdsCallME20" },

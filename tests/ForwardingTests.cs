@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
@@ -140,6 +141,8 @@ namespace Telvovio.Iissp.Client.Tests
                 array.SetValue(Make(t.GetElementType()), 0);
                 return array;
             }
+            Type table = typeof(DataRow).IsAssignableFrom(t) ? t.DeclaringType?.GetNestedType("SeznamDataTable") : null;
+            if (table != null) return ((DataTable)Activator.CreateInstance(table)).NewRow();
             return t.GetConstructor(Type.EmptyTypes) != null ? Activator.CreateInstance(t) : RuntimeHelpers.GetUninitializedObject(t);
         }
     }

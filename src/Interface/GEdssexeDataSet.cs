@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 
 namespace Telvovio.Iissp.Interface
@@ -6,6 +7,15 @@ namespace Telvovio.Iissp.Interface
     {
         public class SeznamDataTable : DataTable
         {
+            protected override Type GetRowType()
+            {
+                return typeof(SeznamRow);
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new SeznamRow(builder);
+            }
         }
 
         public class SeznamRow : DataRow
