@@ -19,14 +19,11 @@ namespace Telvovio.Iissp.Client
         #region Attributes
         public VysledekVolani Vysledek
         {
-            // The cast assumes the logic layer returns a VysledekVolani; any other type throws
-            // InvalidCastException here.
-            get { return (VysledekVolani)m_oAppLogic.Vysledek; }
+            get { return m_oAppLogic.Vysledek; }
         }
         public VysledekVolaniSspcsvy VysledekSspcsvy
         {
-            // Same cast rule as Vysledek, for the Sspcsvy result type.
-            get { return (VysledekVolaniSspcsvy)m_oAppLogic.VysledekSspcsvy; }
+            get { return m_oAppLogic.VysledekSspcsvy; }
         }
 
         public GZpracovaniHlaseniTypePolozka[] VysledneZpravy
@@ -92,8 +89,7 @@ namespace Telvovio.Iissp.Client
         /// </summary>
         public VysledekVolaniTest TestVysledek
         {
-            // Cast on read; the setter stores the value as given.
-            get { return (VysledekVolaniTest)m_oAppLogic.TestVysledek; }
+            get { return m_oAppLogic.TestVysledek; }
             set { m_oAppLogic.TestVysledek = value; }
         }
 
