@@ -183,11 +183,11 @@ namespace Telvovio.Iissp.Client
             {
                 // '#' inside the message becomes '$' so the reply still splits into exactly three
                 // fields; a null stack trace is written as the text "null".
-                return $"{50}#{IdVolaniEds.BaseValue}#{(fault.LongMessage + Environment.NewLine + "StackTrace: " + (fault.StackTrace ?? "null")).Replace("#", "$")}";
+                return $"50#{IdVolaniEds.BaseValue}#{(fault.LongMessage + Environment.NewLine + "StackTrace: " + (fault.StackTrace ?? "null")).Replace("#", "$")}";
             }
             catch (Exception fault2)
             {
-                return $"{50}#{IdVolaniEds.BaseValue}#{(fault2.Message + Environment.NewLine + "StackTrace: " + (fault2.StackTrace ?? "null")).Replace("#", "$")}";
+                return $"50#{IdVolaniEds.BaseValue}#{(fault2.Message + Environment.NewLine + "StackTrace: " + (fault2.StackTrace ?? "null")).Replace("#", "$")}";
             }
         }
 
@@ -277,8 +277,8 @@ namespace Telvovio.Iissp.Client
                     throw new GException(24400018, 24450016, param1);
                 }
                 string cis_eds = parts[4];
-                string cis_ekis_isp = parts[5];
-                string cis_isp_ekis = parts[6];
+                string cis_ekis = parts[5];
+                string cis_isp = parts[6];
                 string cj = parts[7];
                 string typ_rop = parts[8];
                 if (!Int16.TryParse(parts[9], out Int16 priz_schval))
@@ -292,7 +292,7 @@ namespace Telvovio.Iissp.Client
                     throw new GException(24400020, 24450018, parts[10], param1);
                 }
                 var duvod_zam = parts.Length < 12 ? "" : parts[11];
-                EdsCallMA20(ico, ucs, cis_eds, cis_ekis_isp, cis_isp_ekis, cj, typ_rop, priz_schval, dat_sch_zam, duvod_zam);
+                EdsCallMA20(ico, ucs, cis_eds, cis_ekis, cis_isp, cj, typ_rop, priz_schval, dat_sch_zam, duvod_zam);
             }
             catch (GException)
             {
@@ -318,23 +318,23 @@ namespace Telvovio.Iissp.Client
                 string kapitola = parts[6];
                 string titul = parts[7];
                 string subTitul = parts[8];
-                string podTitul = parts[9];
+                string podSubTitul = parts[9];
                 string cisloEds = parts[10];
-                string projektDokumentace = parts[11];
+                string priznaky = parts[11];
                 // Five flag characters map in order to documentation, balance, control, drawing
                 // and limit; only '1' means true, so "10100" sets the first and third.
-                if (projektDokumentace.Length != 5)
+                if (priznaky.Length != 5)
                 {
-                    throw new GException(24400037, 24450029, projektDokumentace);
+                    throw new GException(24400037, 24450029, priznaky);
                 }
-                var projektDoc = projektDokumentace[0] == '1';
-                var bilance = projektDokumentace[1] == '1';
-                var ridici = projektDokumentace[2] == '1';
-                var cerpani = projektDokumentace[3] == '1';
-                var limit = projektDokumentace[4] == '1';
+                var projektDokumentace = priznaky[0] == '1';
+                var bilance = priznaky[1] == '1';
+                var ridici = priznaky[2] == '1';
+                var cerpani = priznaky[3] == '1';
+                var limit = priznaky[4] == '1';
                 // The whole raw command is passed as dnpParam1.
-                EdsCallEisExportPozadavek(ico, ucs, zdroj, param1, exportDb, kapitola, titul, subTitul, podTitul, cisloEds,
-                    projektDoc, bilance, ridici, cerpani, limit);
+                EdsCallEisExportPozadavek(ico, ucs, zdroj, param1, exportDb, kapitola, titul, subTitul, podSubTitul, cisloEds,
+                    projektDokumentace, bilance, ridici, cerpani, limit);
             }
             catch (GException)
             {
