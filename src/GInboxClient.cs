@@ -140,9 +140,9 @@ namespace Telvovio.Iissp.Client
                     ZnakUcelovyVyber = ZnakUcelovyVyberMetoda(ik, ik_do)
                 };
 
-                var enumCeroCtx = new GIisspBSpEkisCero(UserProcess);
-                enumCeroCtx.Execute(poCero, ico, ucs);
-                return enumCeroCtx.IdInboxExt;
+                var ceroCtx = new GIisspBSpEkisCero(UserProcess);
+                ceroCtx.Execute(poCero, ico, ucs);
+                return ceroCtx.IdInboxExt;
             }
 
             // Unlike cero, the stro request sets no start date and no selections for record unit,
@@ -166,9 +166,9 @@ namespace Telvovio.Iissp.Client
                 poStro.StrukturaPrijmovaVydajovaVyber = StrukturaPrijmovaVydajovaVyberMetoda(ik, ik_do);
                 poStro.UcelVyber = UcelVyberMetoda(ik, ik_do);
 
-                var enumStroCtx = new GIisspBSpEkisStro(UserProcess);
-                enumStroCtx.Execute(poStro, ico, ucs);
-                return enumStroCtx.IdInboxExt;
+                var stroCtx = new GIisspBSpEkisStro(UserProcess);
+                stroCtx.Execute(poStro, ico, ucs);
+                return stroCtx.IdInboxExt;
             }
 
             // This is reached only when neither flag is set, and that case has already thrown, so
@@ -183,7 +183,7 @@ namespace Telvovio.Iissp.Client
         public GInt32 InboxVykazDavka(GString ico, GString ucs, GString fim,
             GString vykaz_typ, GInt16 rok, GInt16 mesic_do)
         {
-            var vykazCeroCtx = new GIisspBSpEkisVykaz(UserProcess);
+            var vykazCtx = new GIisspBSpEkisVykaz(UserProcess);
             try
             {
                 // These checks are inside the try block, so a validation failure still passes
@@ -193,7 +193,7 @@ namespace Telvovio.Iissp.Client
                 if (rok.IsBlank(true)) throw new GException(24400034, 24450026);
                 if (mesic_do.IsBlank(true)) throw new GException(24400035, 24450027);
 
-                var poCero = new VykazPozadavekType
+                var poVykaz = new VykazPozadavekType
                 {
                     VykazTyp = new VykazTypType { Value = vykaz_typ.Value },
                     Rok = new RokType { Value = rok.ToString() },
@@ -207,19 +207,19 @@ namespace Telvovio.Iissp.Client
                     }
                 };
 
-                vykazCeroCtx.Execute(poCero, ico, ucs);
+                vykazCtx.Execute(poVykaz, ico, ucs);
                 // KeepRows is replaced only on success. After a failed call it still holds the
                 // previous batch's set, or null if no batch has succeeded.
-                m_oKeepRows = vykazCeroCtx.KeepRows;
+                m_oKeepRows = vykazCtx.KeepRows;
 
-                return vykazCeroCtx.IdInboxSsp;
+                return vykazCtx.IdInboxSsp;
             }
             finally
             {
                 // This runs in finally, so IdInboxSsp is updated even when Execute or a validation
                 // throws. If validation fails, it takes whatever IdInboxSsp the freshly created
                 // context holds, before anything is executed.
-                m_oIdInboxSsp = vykazCeroCtx.IdInboxSsp;
+                m_oIdInboxSsp = vykazCtx.IdInboxSsp;
             }
         }
 
@@ -382,7 +382,7 @@ namespace Telvovio.Iissp.Client
         private MistoFinancniVyberType[] MistoFinancniVyberMetoda(GUctaspsDataSet.SeznamRow ik,
             GUctaspsDataSet.SeznamRow ik_do)
         {
-            var enumVMFCtx = new[]
+            var mistoFinancniVyber = new[]
             {
                 new MistoFinancniVyberType
                 {
@@ -394,9 +394,9 @@ namespace Telvovio.Iissp.Client
             // upper bound sends a single code instead of a range.
             if (!ik_do.isp_fim.IsNullOrWhiteSpace && ik_do.isp_fim != ik.isp_fim)
             {
-                enumVMFCtx[0].KodDo = new MistoFinancniType { Value = ik_do.isp_fim.Value };
+                mistoFinancniVyber[0].KodDo = new MistoFinancniType { Value = ik_do.isp_fim.Value };
             }
-            return enumVMFCtx;
+            return mistoFinancniVyber;
         }
 
         private static ZdrojVyberType[] ZdrojVyberMetoda(GUctaspsDataSet.SeznamRow ik,
@@ -407,7 +407,7 @@ namespace Telvovio.Iissp.Client
             // every *VyberMetoda helper except the financial-place one.
             if (!ik.isp_zdr.IsNullOrWhiteSpace)
             {
-                var zdojCtx = new[]
+                var zdrojVyber = new[]
                 {
                     new ZdrojVyberType
                     {
@@ -417,9 +417,9 @@ namespace Telvovio.Iissp.Client
 
                 if (!ik_do.isp_zdr.IsNullOrWhiteSpace && ik_do.isp_zdr != ik.isp_zdr)
                 {
-                    zdojCtx[0].KodDo = new ZdrojType { Value = ik_do.isp_zdr.Value };
+                    zdrojVyber[0].KodDo = new ZdrojType { Value = ik_do.isp_zdr.Value };
                 }
-                return zdojCtx;
+                return zdrojVyber;
             }
             return null;
         }
@@ -429,7 +429,7 @@ namespace Telvovio.Iissp.Client
         {
             if (!ik.isp_par.IsNullOrWhiteSpace)
             {
-                var paraCtx = new[]
+                var paragrafVyber = new[]
                 {
                     new ParagrafVyberType
                     {
@@ -439,9 +439,9 @@ namespace Telvovio.Iissp.Client
 
                 if (!ik_do.isp_par.IsNullOrWhiteSpace && ik_do.isp_par != ik.isp_par)
                 {
-                    paraCtx[0].KodDo = new ParagrafType { Value = ik_do.isp_par.Value };
+                    paragrafVyber[0].KodDo = new ParagrafType { Value = ik_do.isp_par.Value };
                 }
-                return paraCtx;
+                return paragrafVyber;
             }
             return null;
         }
@@ -451,7 +451,7 @@ namespace Telvovio.Iissp.Client
         {
             if (!ik.isp_pol.IsNullOrWhiteSpace)
             {
-                var polCtx = new[]
+                var polozkaVyber = new[]
                 {
                     new PolozkaRozpoctovaVyberType
                     {
@@ -461,9 +461,9 @@ namespace Telvovio.Iissp.Client
 
                 if (!ik_do.isp_pol.IsNullOrWhiteSpace && ik_do.isp_pol != ik.isp_pol)
                 {
-                    polCtx[0].KodDo = new PolozkaRozpoctovaType { Value = ik_do.isp_pol.Value };
+                    polozkaVyber[0].KodDo = new PolozkaRozpoctovaType { Value = ik_do.isp_pol.Value };
                 }
-                return polCtx;
+                return polozkaVyber;
             }
             return null;
         }
@@ -473,7 +473,7 @@ namespace Telvovio.Iissp.Client
         {
             if (!ik.isp_eds.IsNullOrWhiteSpace)
             {
-                var edsCtx = new[]
+                var edsVyber = new[]
                 {
                     new EdsSmvsAkceVyberType
                     {
@@ -482,9 +482,9 @@ namespace Telvovio.Iissp.Client
                 };
                 if (!ik_do.isp_eds.IsNullOrWhiteSpace && ik_do.isp_eds != ik.isp_eds)
                 {
-                    edsCtx[0].KodDo = new EdsSmvsAkceType { Value = ik_do.isp_eds.Value };
+                    edsVyber[0].KodDo = new EdsSmvsAkceType { Value = ik_do.isp_eds.Value };
                 }
-                return edsCtx;
+                return edsVyber;
             }
             return null;
         }
@@ -494,7 +494,7 @@ namespace Telvovio.Iissp.Client
         {
             if (!ik.isp_pvs.IsNullOrWhiteSpace)
             {
-                var pvCtx = new[]
+                var pvsVyber = new[]
                 {
                     new StrukturaPrijmovaVydajovaVyberType()
                     {
@@ -503,9 +503,9 @@ namespace Telvovio.Iissp.Client
                 };
                 if (!ik_do.isp_pvs.IsNullOrWhiteSpace && ik_do.isp_pvs != ik.isp_pvs)
                 {
-                    pvCtx[0].KodDo = new StrukturaPrijmovaVydajovaType { Value = ik_do.isp_pvs.Value };
+                    pvsVyber[0].KodDo = new StrukturaPrijmovaVydajovaType { Value = ik_do.isp_pvs.Value };
                 }
-                return pvCtx;
+                return pvsVyber;
             }
             return null;
         }
@@ -515,7 +515,7 @@ namespace Telvovio.Iissp.Client
         {
             if (!ik.isp_ucl.IsNullOrWhiteSpace)
             {
-                var ucelCtx = new[]
+                var ucelVyber = new[]
                 {
                     new UcelVyberType()
                     {
@@ -524,9 +524,9 @@ namespace Telvovio.Iissp.Client
                 };
                 if (!ik_do.isp_ucl.IsNullOrWhiteSpace && ik_do.isp_ucl != ik.isp_ucl)
                 {
-                    ucelCtx[0].KodDo = new UcelType { Value = ik_do.isp_ucl.Value };
+                    ucelVyber[0].KodDo = new UcelType { Value = ik_do.isp_ucl.Value };
                 }
-                return ucelCtx;
+                return ucelVyber;
             }
             return null;
         }
@@ -536,7 +536,7 @@ namespace Telvovio.Iissp.Client
         {
             if (!ik.isp_zj.IsNullOrWhiteSpace)
             {
-                var jedCtx = new[]
+                var zaznamovaVyber = new[]
                 {
                     new JednotkaZaznamovaVyberType()
                     {
@@ -545,9 +545,9 @@ namespace Telvovio.Iissp.Client
                 };
                 if (!ik_do.isp_zj.IsNullOrWhiteSpace && ik_do.isp_zj != ik.isp_zj)
                 {
-                    jedCtx[0].KodDo = new JednotkaZaznamovaType { Value = ik_do.isp_zj.Value };
+                    zaznamovaVyber[0].KodDo = new JednotkaZaznamovaType { Value = ik_do.isp_zj.Value };
                 }
-                return jedCtx;
+                return zaznamovaVyber;
             }
             return null;
         }
@@ -557,7 +557,7 @@ namespace Telvovio.Iissp.Client
         {
             if (!ik.isp_uj.IsNullOrWhiteSpace)
             {
-                var uzCtx = new[]
+                var uzemniVyber = new[]
                 {
                     new JednotkaUzemniVyberType()
                     {
@@ -566,9 +566,9 @@ namespace Telvovio.Iissp.Client
                 };
                 if (!ik_do.isp_uj.IsNullOrWhiteSpace && ik_do.isp_uj != ik.isp_uj)
                 {
-                    uzCtx[0].KodDo = new JednotkaUzemniType { Value = ik_do.isp_uj.Value };
+                    uzemniVyber[0].KodDo = new JednotkaUzemniType { Value = ik_do.isp_uj.Value };
                 }
-                return uzCtx;
+                return uzemniVyber;
             }
             return null;
         }
@@ -578,7 +578,7 @@ namespace Telvovio.Iissp.Client
         {
             if (!ik.isp_uz.IsNullOrWhiteSpace)
             {
-                var uzCtx = new[]
+                var znakUcelovyVyber = new[]
                 {
                     new ZnakUcelovyVyberType()
                     {
@@ -587,9 +587,9 @@ namespace Telvovio.Iissp.Client
                 };
                 if (!ik_do.isp_uz.IsNullOrWhiteSpace && ik_do.isp_uz != ik.isp_uz)
                 {
-                    uzCtx[0].KodDo = new ZnakUcelovyType { Value = ik_do.isp_uz.Value };
+                    znakUcelovyVyber[0].KodDo = new ZnakUcelovyType { Value = ik_do.isp_uz.Value };
                 }
-                return uzCtx;
+                return znakUcelovyVyber;
             }
             return null;
         }
