@@ -34,7 +34,7 @@ namespace Telvovio.Iissp.Client
         /// Both out parameters, dokErrorPolozky and cislaRezervaci, are filled only by the server
         /// call. On return the caller sees exactly what the server assigned to them.
         /// </summary>
-        public Interface.VysledekVolaniSspcsvy Rezervace(GString ixs_hpr, GString ixs_ref, GString ico, GString ucs, Telvovio.General.GInt16 rok, Interface.VysledekVolaniTest vyslVolaniTest, out List<GZpracovaniHlaseniZaDoklad> dokErrorPolozky, GString pid_rd, out string cislaRezervaci, bool hromRez)
+        public VysledekVolaniSspcsvy Rezervace(GString ixs_hpr, GString ixs_ref, GString ico, GString ucs, GInt16 rok, VysledekVolaniTest vyslVolaniTest, out List<GZpracovaniHlaseniZaDoklad> dokErrorPolozky, GString pid_rd, out string cislaRezervaci, bool hromRez)
         {
             return m_oAppLogic.Rezervace(ixs_hpr, ixs_ref, ico, ucs, rok, vyslVolaniTest, out dokErrorPolozky, pid_rd,out cislaRezervaci, hromRez);
         }
@@ -53,7 +53,7 @@ namespace Telvovio.Iissp.Client
             return m_oAppLogic.RezervaceHistorie(ixs_hpr, id_volani_ssp);
         }
 
-        public Telvovio.General.GInt16 TypKomunikaceIissp(GInt16 rok, GString ico)
+        public GInt16 TypKomunikaceIissp(GInt16 rok, GString ico)
         {
             return m_oAppLogic.TypKomunikaceIissp(rok, ico);
         }

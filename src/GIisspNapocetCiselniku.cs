@@ -30,12 +30,12 @@ namespace Telvovio.Iissp.Client
 
         #region IGIisspNapocetCiselniku Members
 
-        public Telvovio.Iissp.Interface.GSspsdacDataSet.SeznamDataTable VratPosledniCiselnikyVDb()
+        public GSspsdacDataSet.SeznamDataTable VratPosledniCiselnikyVDb()
         {
             return m_oAppLogic.VratPosledniCiselnikyVDb();
         }
 
-        public Telvovio.Iissp.Interface.GSspsdacDataSet.SeznamDataTable VratVsechnyVerzeCiselniku(GString nazev)
+        public GSspsdacDataSet.SeznamDataTable VratVsechnyVerzeCiselniku(GString nazev)
         {
             return m_oAppLogic.VratVsechnyVerzeCiselniku(nazev);
         }
